@@ -57,7 +57,7 @@ namespace TcAdsWcf_Sample09.Stubs {
 
         public void DeleteDeviceNotification(string netId, int port, int notificationHandle) {
             lock (clients)
-                if (!clients.TryGetValue(netId + ":" + port, out Client client) || !Delete(client, notificationHandle))
+                if (!clients.TryGetValue(Key(netId, port), out Client client) || !Delete(client, notificationHandle))
                     throw new AdsErrorException(AdsErrorCode.DeviceNotifyHandleInvalid);
         }
 
@@ -134,14 +134,14 @@ namespace TcAdsWcf_Sample09.Stubs {
                     Send(c => c.AmsRouterNotification(client.NetId, client.Port, AmsRouterState.Stop));
         }
 
-        Device Device(string netId, int port) => host.Devices.GetOrAdd(netId + ":" + port, key => new Device());
+        Device Device(string netId, int port) => host.Devices.GetOrAdd(Key(netId, port), key => new Device());
 
         Client Find(string netId, int port, bool add) {
             lock (clients) {
-                if (!clients.TryGetValue(netId + ":" + port, out Client client)) {
+                if (!clients.TryGetValue(Key(netId, port), out Client client)) {
                     if (!add)
                         throw new AdsNotificationClientNotFoundException(netId, port);
-                    clients[netId + ":" + port] = client = new Client { NetId = netId, Port = port };
+                    clients[Key(netId, port)] = client = new Client { NetId = netId, Port = port };
                 }
                 return client;
             }
@@ -191,7 +191,7 @@ namespace TcAdsWcf_Sample09.Stubs {
                 sessions = host.Sessions.ToArray();
             foreach (var session in sessions)
                 lock (session.clients)
-                    if (session.clients.TryGetValue(netId + ":" + port, out Client client) && subscribed(client))
+                    if (session.clients.TryGetValue(Key(netId, port), out Client client) && subscribed(client))
                         session.Send(call);
         }
 
@@ -216,6 +216,8 @@ namespace TcAdsWcf_Sample09.Stubs {
             lock (host.Sessions)
                 host.Sessions.Remove(this);
         }
+
+        static string Key(string netId, int port) => netId + ":" + port;
 
         static string Name(string variableName) {
             if (string.IsNullOrEmpty(variableName))
