@@ -48,7 +48,7 @@ namespace TcAdsWcf_Sample09.Tests {
         public static T Fault<T>(Action call) => Assert.Throws<FaultException<T>>(call).Detail;
     }
 
-    // A test on the shared stand-in; the duplex channels it opens close with it, and so end their sessions.
+    // A test on the shared stand-in; the duplex channels it opens are aborted when it ends, which ends their sessions.
     [Collection("StandIn")]
     public abstract class StandInTest : IDisposable {
         protected readonly StandIn standIn;
