@@ -30,8 +30,9 @@ namespace TcAdsWcf_Sample09.Tests {
         [Fact]
         public void OnChangeByNameReportsWrittenValues() {
             duplex.Write1(NetId, Port, "MAIN.watched", new byte[] { 1, 0 });
-            duplex.SubscribeAdsNotificationEvent(NetId, Port);
             int handle = duplex.AddDeviceNotification1(NetId, Port, "MAIN.watched", 2, AdsTransMode.OnChange, 50, 0, "user data");
+            callback.WaitFor("HeartBeat", 2); // by now the notification has read the value, before the client subscribes
+            duplex.SubscribeAdsNotificationEvent(NetId, Port);
             Assert.Single(callback.WaitFor("AdsNotification"));
             standIn.Simplex().Write1(NetId, Port, "MAIN.watched", new byte[] { 2, 0 });
             var second = callback.WaitFor("AdsNotification", 1, call => ((byte[])call[3])[0] == 2).Single();

@@ -165,11 +165,10 @@ namespace TcAdsWcf_Sample09.Stubs {
                             Send(c => c.AdsNotificationError(netId, port, new Exception(e.Message)));
                         return;
                     }
-                    if (transMode == AdsTransMode.OnChange && sent != null && sent.SequenceEqual(data))
+                    if (!client.Notification || transMode == AdsTransMode.OnChange && sent != null && sent.SequenceEqual(data))
                         return;
                     sent = data;
-                    if (client.Notification)
-                        Send(c => c.AdsNotification(netId, port, data, data.Length, handle, 0, DateTime.Now.ToFileTime(), userData));
+                    Send(c => c.AdsNotification(netId, port, data, data.Length, handle, 0, DateTime.Now.ToFileTime(), userData));
                 }
             });
             lock (clients)
