@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
 using System.Text;
-using TcAdsWcf_Sample09.Stubs;
 using TcAdsWcf_Sample09.TwinCAT.Ads.Wcf;
 using Xunit;
 using static TcAdsWcf_Sample09.Tests.StandIn;
@@ -60,6 +58,7 @@ namespace TcAdsWcf_Sample09.Tests {
             Assert.Equal(AdsErrorCode.DeviceNotifyHandleInvalid,
                 Fault<AdsErrorErrorFault>(() => duplex.DeleteDeviceNotification(NetId, Port, intHandle)).ErrorCode);
         }
+
         [Fact]
         public void EventsReachSubscribedClients() {
             const string netId = "127.0.0.1.1.9";
