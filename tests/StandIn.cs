@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
+using System.Threading.Tasks;
 using TcAdsWcf_Sample09.Stubs;
 using TcAdsWcf_Sample09.TwinCAT.Ads.Wcf;
 using Xunit;
@@ -29,10 +30,16 @@ namespace TcAdsWcf_Sample09.Tests {
             new ChannelFactory<ITcAdsServiceSimplex>(new BasicHttpBinding(), simplex).CreateChannel();
 
         // Opened at once: under Mono a channel left unopened can hold up the listener that later channels need.
+        // Under load Mono's net.tcp listener can lose a client as it connects, and that client's Open waits for
+        // the listener's answer with no timeout; such a channel is aborted and a new one opened.
         public ITcAdsServiceDuplex Duplex(Callback callback) {
-            var channel = new DuplexChannelFactory<ITcAdsServiceDuplex>(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None), duplex).CreateChannel();
-            ((IClientChannel)channel).Open();
-            return channel;
+            for (int tries = 3; tries > 0; tries--) {
+                var channel = new DuplexChannelFactory<ITcAdsServiceDuplex>(new InstanceContext(callback), new NetTcpBinding(SecurityMode.None), duplex).CreateChannel();
+                if (Task.Run(() => ((IClientChannel)channel).Open()).Wait(TimeSpan.FromSeconds(10)))
+                    return channel;
+                ((IClientChannel)channel).Abort();
+            }
+            throw new TimeoutException("The duplex channel did not open.");
         }
 
         public void Dispose() => Host.Close();
